@@ -68,5 +68,5 @@ public class View_Page_ResourceManage_UserControl_AddHost : System.Web.UI.UserCo
         ComboHostList.DataValueField = "ShowHostID";
         ComboHostList.DataBind();
     }
-    private EventHandler AddHostEventHandler;
+    public EventHandler AddHostEventHandler;
 }
