@@ -9,8 +9,9 @@ v() { echo "$r" | sed "s/.*id=\"$1\" value=\"\([^\"]*\)\".*/\1/"; }
 for i in $(seq 30); do sleep 2; get -f && break; done
 has 'ComboGroup"><option value="-1">소속그룹없음</option><option value="1">Web</option><option value="2">DB</option></select>'
 has 'ComboHostList"><option value="h1">web01</option><option value="h2">db01</option></select>'
+sed -i s/onlyReal/none/ $d/App_Data/Host.xml
 get --data-urlencode "__VIEWSTATE=$(v __VIEWSTATE)" --data-urlencode "__EVENTVALIDATION=$(v __EVENTVALIDATION)" -d 'Host$ComboHostList=h2&Host$ComboGroup=2&Host$SaveBtn=Save'
 has '<span id="Picked">h2 2</span>'
-sed -i s/onlyReal/none/ $d/App_Data/Host.xml; get
+get
 has 'ComboHostList"><option value="-1">Host없음</option></select>'
 kill $f $n; echo "$p passed, $q failed"; [ $q = 0 ]

@@ -27,12 +27,14 @@ public class View_Page_ResourceManage_UserControl_AddHost : System.Web.UI.UserCo
     HostController controller = new HostController();
     StanbyHostCollection sCollection = new StanbyHostCollection();
     /// <summary>
-    /// This runs on every load, postbacks included, so both lists are fetched and rebound each
-    /// time.
+    /// The lists are bound on the first load only, so a postback keeps the user's picks.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
-        SetComboListGroup();
+        if (!IsPostBack)
+        {
+            SetComboListGroup();
+        }
     }
     protected void SaveBtn_Click(object sender, EventArgs e)
     {
